@@ -19,7 +19,7 @@ namespace BeltaVik
         public RizikoAdres RizikoAdres { get; set; }
         public bool? SigortaliAyniMi { get; set; }
         public bool? TeminatVar { get; set; }
-        public OncekiPolice OncekiPolice { get; set; }
+        public Police OncekiPolice { get; set; }
         public DateTime TeklifTarihi { get; set; }
         public DateTime BaslangicTarihi { get; set; }
         public DateTime BitisTarihi { get; set; }
